@@ -276,7 +276,7 @@ public class AdInitializer : MonoBehaviour
 	{
 		// Calls onVideoPlayed once: true only for a finished video, false when skipped, failed or
 		// not ready.
-		if (Advertisement.isReady("rewardedVideo"))
+		if (Advertisement.IsReady("rewardedVideo"))
 		{
 			var options = new ShowOptions
 			{
@@ -436,7 +436,7 @@ public class AdInitializer : MonoBehaviour
 		}
 		try{
 			Debug.Log("Trying To Show Unity Ads");
-			if (Advertisement.isReady(null)) {
+			if (Advertisement.IsReady(null)) {
 				Debug.Log("Showing Unity Ads");
 				Advertisement.Show();
 			} else {
