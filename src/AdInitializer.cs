@@ -322,13 +322,26 @@ public class AdInitializer : MonoBehaviour
 		CurrentFailureIndex = 0;
 		LogFlurryEvent (t.ToString ());
 		AdvertisementType aT = AdvertisementHandler.GetInstance ().GetAdTypeToShowAtAdEvent (t);
-		// Whatever type is chosen here, ShowAdWithAdEvent shows through AdMob.
 		ShowAdWithAdEvent (aT);
 	}
 	
+	/// <summary>
+	/// Shows through the network of typeToShow; NONE, or ads removed by purchase, show nothing.
+	/// </summary>
 	public static void ShowAdWithAdEvent(AdvertisementType typeToShow)
 	{
-		ShowAdmobIntestetial ();
+		if (PlayerPrefs.GetInt ("RemoveAds") == 1) {
+			return;
+		}
+		switch (typeToShow)
+		{
+		case AdvertisementType.Admob: ShowAdmobIntestetial (); break;
+		case AdvertisementType.Chartboost: ShowChartboost (); break;
+		case AdvertisementType.UnityAd: ShowUnityAds (); break;
+		case AdvertisementType.AppLovin: ShowAppLovinInterstetial (); break;
+		case AdvertisementType.AdColony: ShowAdColonyInterstetial (); break;
+		case AdvertisementType.Vungle: ShowVungleAd (); break;
+		}
 	}
 	
 	/// <summary>

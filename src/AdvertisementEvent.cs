@@ -36,7 +36,7 @@ public class AdvertisementEvent
 		if(SkipCount != 0)
 		{
 			string currentPrefString=DefinedName.ToString()+"SkipCount";
-			int val=PlayerPrefs.GetInt("SkipCountStr");
+			int val=PlayerPrefs.GetInt(currentPrefString);
 			
 			val++;
 			
@@ -49,7 +49,7 @@ public class AdvertisementEvent
 				Debug.Log("Have To Skip Ad "+(SkipCount-val)+" Times");
 			}
 			
-			PlayerPrefs.SetInt("SkipCountStr",val);
+			PlayerPrefs.SetInt(currentPrefString,val);
 			if(val!=0)
 				return AdvertisementType.NONE;
 		}
