@@ -14,4 +14,16 @@ public class StartTests
 		Assert.Contains("AdMob banner loaded", Scene.StartupOutput);
 		Assert.Equal(MASHGameplaySettings.getTotalNoOfLevels(), Scene.StartupTotalLevels);
 	}
+
+	[Fact]
+	public void SettingsThatCannotBeReadKeepThoseLoaded()
+	{
+		Scene.Start();
+		string url = AdvertisementHandler.SettingsURL;
+		AdvertisementHandler.SettingsURL = url + ".missing";
+		AdInitializer.intance.StartCoroutine(AdvertisementHandler.GetInstance().LoadAdvertisementSettingsOnline());
+		AdvertisementHandler.SettingsURL = url;
+		Assert.Contains("Error Reading Advertisement Settings", Scene.Output);
+		Assert.Equal(10, AdvertisementHandler.GetInstance().AdvertisementEvents.Length);
+	}
 }
