@@ -67,7 +67,8 @@ public class AdColonyAdHandler : MonoBehaviour
 		Ads.OnClosed += (ad_) => 
 		{
 			Debug.Log ("AdColony.Ads.OnClosed called, expired: " + ad_.Expired);
-			// Requesting again on close keeps an ad loading after each showing.
+			// The shown ad is used up; requesting again on close keeps an ad loading after each showing.
+			Ad = null;
 			RequestAdInter();
 		};
 		
@@ -180,7 +181,7 @@ public class AdColonyAdHandler : MonoBehaviour
 	//show ad  check 
 	public static bool HasPreloadedInter()
 	{
-		// True only while a received ad has not expired; closing an ad does not clear this field.
+		// True only while a received ad has not been shown or expired.
 		if (Ad != null) {
 			return true;		
 			}

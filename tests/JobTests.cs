@@ -136,7 +136,11 @@ public class JobTests
 		Assert.True(AdColonyAdHandler.HasPreloadedInter());
 		AdColonyAdHandler.RequestAdCurrency();
 		Assert.Equal(Constants.CurrencyZoneID, AdColonyAdHandler.Ad.ZoneId);
-		AdColonyAdHandler.RequestAdInter();
+		// A shown ad is used up, even when the next request fails.
+		AdColony.Ads.Configure(Constants.AppID, null, Constants.CurrencyZoneID);
+		AdColonyAdHandler.PlayAd();
+		Assert.False(AdColonyAdHandler.HasPreloadedInter());
+		AdColonyAdHandler.ConfigureAds();
 	}
 
 	[Fact]
