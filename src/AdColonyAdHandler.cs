@@ -20,12 +20,17 @@ public class AdColonyAdHandler : MonoBehaviour
 	}
 	
 
+	private static bool handlersAdded = false;
+
 	/// <summary>
-	/// Each call adds another set of handlers, so a second call would make every event run twice;
+	/// Adds the handlers once per process, so a reloaded scene doesn't make every event run twice;
 	/// Start calls it before ConfigureAds so the handlers exist when configuration completes.
 	/// </summary>
 	public static void InitializeAdColony()
 	{
+		if (handlersAdded)
+			return;
+		handlersAdded = true;
 		// ADC SDK has finished configuration (this is also called for every launch which might not make
 		// using this directly in C# very useful).
 		Ads.OnConfigurationCompleted += (List<Zone> zones_ ) =>
