@@ -133,6 +133,11 @@ public class AdInitializer : MonoBehaviour
 				Debug.Log("Tryng Onlien File Read");
 				StartCoroutine( adHandler.LoadAdvertisementSettingsOnline());	 
 
+				Debug.Log("Total Levels " + MASHGameplaySettings.getTotalNoOfLevels());
+				
+				// Saved so UnlockAllLevels can read the level count from PlayerPrefs.
+				PlayerPrefs.SetInt("TotalLevels", MASHGameplaySettings.getTotalNoOfLevels());
+
 				// With ads removed the settings load above still runs, but no network,
 				// interstitial or banner is created, so bannerView and interstitial stay null.
 				if(PlayerPrefs.GetInt("RemoveAds") == 1)
@@ -155,11 +160,6 @@ public class AdInitializer : MonoBehaviour
 				bannerView.LoadAd(request);
 				
 				bannerView.OnAdFailedToLoad += OnBannerFailedToLoad;
-				
-				Debug.Log("Total Levels " + MASHGameplaySettings.getTotalNoOfLevels());
-				
-				// Saved so UnlockAllLevels can read the level count from PlayerPrefs.
-				PlayerPrefs.SetInt("TotalLevels", MASHGameplaySettings.getTotalNoOfLevels());
 			}
 			catch(Exception e){Debug.Log("Error Initializing Ads");}
 			
