@@ -128,10 +128,8 @@ public class AdInitializer : MonoBehaviour
 				
 				Screen.sleepTimeout = SleepTimeout.NeverSleep;
 				
-				AdvertisementHandler adHandler=AdvertisementHandler.GetInstance();
-				
 				Debug.Log("Tryng Onlien File Read");
-				StartCoroutine( adHandler.LoadAdvertisementSettingsOnline());	 
+				StartCoroutine( AdvertisementHandler.GetInstance().LoadAdvertisementSettingsOnline());	 
 
 				Debug.Log("Total Levels " + MASHGameplaySettings.getTotalNoOfLevels());
 				
@@ -321,8 +319,7 @@ public class AdInitializer : MonoBehaviour
 		// Each new event starts a fresh fallback chain with a zero failure count.
 		CurrentFailureIndex = 0;
 		LogFlurryEvent (t.ToString ());
-		AdvertisementType aT = AdvertisementHandler.GetInstance ().GetAdTypeToShowAtAdEvent (t);
-		ShowAdWithAdEvent (aT);
+		ShowAdWithAdEvent (AdvertisementHandler.GetInstance ().GetAdTypeToShowAtAdEvent (t));
 	}
 	
 	/// <summary>
