@@ -348,21 +348,21 @@ public class AdInitializer : MonoBehaviour
 	/// </summary>
 	public static AdvertisementType FindNextAdEventToShowOnAdEventFailure(AdvertisementType ae)
 	{
-		AdvertisementType[] st=AdvertisementHandler.GetInstance ().FailureStack;
-		for(int i=0;i<st.Length;i++)
+		AdvertisementType[] failureStack=AdvertisementHandler.GetInstance ().FailureStack;
+		for(int i=0;i<failureStack.Length;i++)
 		{
-			if(ae==st[i])
+			if(ae==failureStack[i])
 			{
 				//next in the stack
-				if( i != st.Length-1)
+				if( i != failureStack.Length-1)
 				{
-					return st[i+1];
+					return failureStack[i+1];
 				}
 				//reevaluate the stack
 				else
 				{
 					
-					return st[0];
+					return failureStack[0];
 					
 				}
 				
